@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Bond
+{
+    public class CalculateBondExRequest : Request
+    {
+        [Required]
+        public string id { get; set; }
+
+        [Required]
+        public DateTime date { get; set; }
+
+        [Required]
+        public decimal value { get; set; }
+
+        public CalculateBondValueType? valueType { get; set; }
+
+        public string[] fields { get; set; }
+
+        public CalculateBondPeriods? periods { get; set; }
+
+        public string couponForecast { get; set; }
+
+        public string couponBinding { get; set; }
+
+        public bool? usePayDate { get; set; }
+
+        public bool? isCloseRegister { get; set; }
+
+        public int? taxModel { get; set; }
+        
+        public decimal? commission { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Dfa
+{
+    public class OrganizersRequest : Request, IPagedRequest
+    {
+        public DateTime? RoleDate { get; set; }
+
+        public string Filter { get; set; }
+
+        /// <inheritdoc />
+        [DefaultValue(1)]
+        [Range(1, 100000)]
+        public int? pageNum { get; set; } = 1;
+
+        /// <inheritdoc />
+        [DefaultValue(100)]
+        [Range(1, 100)]
+        public int? pageSize { get; set; } = 100;
+    }
+}

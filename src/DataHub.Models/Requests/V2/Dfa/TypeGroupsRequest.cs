@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Dfa
+{
+    public class TypeGroupsRequest : Request
+    {
+        public string Filter { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Dictionary
+{
+    public class FintoolCategoryValueRequest : Request, IPagedRequest
+    {
+        public string FilterCategory { get; set; }
+
+        public string FilterOnlySpecifiedCategory { get; set; }
+
+        public IEnumerable<long> FintoolIds { get; set; }
+
+        public IEnumerable<string> Codes { get; set; }
+
+        public bool? OnlyFintoolsWithCategory { get; set; }
+        /// <inheritdoc />
+        [DefaultValue(1)]
+        public int? pageNum { get; set; }
+
+        /// <inheritdoc />
+        [DefaultValue(100)]
+        public int? pageSize { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Dictionary
+{
+    public class MarketSectorsRequest : Request
+    {
+        public MarketSectorsListId? ListId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+using Elrolor.DataHub.Models.Models.Emitent;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Scoring {
+    public class CustomScoringMsfoExtRequest : CustomScoring<MsfoReportFields> {
+    }
+}

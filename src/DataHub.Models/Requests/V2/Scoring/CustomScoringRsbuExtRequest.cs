@@ -1,0 +1,8 @@
+using Elrolor.DataHub.Models.Models.Emitent;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Scoring
+{
+    public class CustomScoringRsbuExtRequest : CustomScoring<RsbuReportFields>
+    {
+    }
+}

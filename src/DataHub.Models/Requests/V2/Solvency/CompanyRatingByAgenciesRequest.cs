@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Elrolor.DataHub.Models.Attributes;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
+    /// <summary>
+    /// Запрос для получения рейтингов агенств по юридическим лицам
+    /// </summary>
+    public class CompanyRatingByAgenciesRequest : Rating.FrozenRatingsRequestBase {
+        /// <summary>
+        /// Внутренние Id компаний (от 1 до 100 Id)
+        /// </summary>
+        [Required]
+        [MaxItems(100, ErrorMessage = "Maximum 100 ids")]
+        public IEnumerable<long> FininstIds { get; set; }
+
+        /// <summary>
+        /// Историческая дата (по умолчанию - последняя актуальная)
+        /// </summary>
+        public DateTime? Date { get; set; }
+
+        /// <summary>
+        /// Способ возврата рейтингов: лучший (MAX) или худший (MIN)
+        /// </summary>
+        /// <value>
+        /// Допустимые значения: 'MIN', 'MAX' (Если не указано, то значение по умолчанию - MAX)
+        /// </value>
+        [DefaultValue("MAX")]
+        public string AggType { get; set; }
+
+        /// <summary>
+        /// Список агенств, чьи рейтинги попадают в результат запроса
+        /// </summary>
+        /// <value>
+        /// По умолчанию - все доступные для данного типа объекта рейтинги. [Список доступных значений кодов рейтингов](#_Source_FININST_RATING)
+        /// </value>
+        public IEnumerable<string> RatingCodes { get; set; }
+
+        /// <summary>
+        /// Вид списка рейтингов ["NowCast" | "Solvency"], по умолчанию выдается список "Рейтинги платежеспособности" 
+        /// </summary>
+        public string RatingListName { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Elrolor.DataHub.Models.Attributes;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
+    /// <summary>
+    /// Запрос для получения кредитных агрегатов юридических лиц
+    /// </summary>
+    public class RatingAggCompanyRequest : RatingAggCompanyRequestBase {
+        /// <summary>
+        /// Использовать рейтинги перестраховщиков
+        /// </summary>
+        [Required]
+        public bool UseReinsurerRatings { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using Elrolor.DataHub.Models.Attributes;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
+    /// <summary>
+    /// Запрос для получения кредитных агрегатов финансовых инструментов, ограничение по ролям в эмиссии
+    /// </summary>
+    public class RatingAggSecurityByRoleRequest : RatingAggSecurityRequestBase {
+        /// <summary>
+        /// Использовать рейтинги перестраховщиков
+        /// </summary>
+        [Required]
+        public bool UseReinsurerRatings { get; set; }
+
+        /// <summary>
+        /// Код шкалы - по умолчанию SK
+        /// </summary>
+        [DefaultValue(Rating.AggregationScaleId.SK)]
+        public int? ScaleCode { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Elrolor.DataHub.Models.Requests.V2.System {
+    public class StatisticsExcelAddinInfo : StatisticsInfo {
+    }
+}

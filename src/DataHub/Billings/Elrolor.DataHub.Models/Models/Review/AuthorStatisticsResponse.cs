@@ -1,0 +1,24 @@
+using System;
+
+namespace Elrolor.DataHub.Models.Models.Review
+{
+    public class AuthorStatisticsResponse
+    {
+        public AuthorStatisticsFields[] AuthorStatistics { get; set; }
+        public AuthorStatisticsTotal Total { get; set; }        
+    }
+
+    public class AuthorStatisticsTotal
+    {
+        public DateTime? date_from { get; set; }
+        public DateTime? date_to { get; set; }
+        public int blog_subscribers_num { get; set; }
+        public int review_subscribers_num { get; set; }
+        public int interview_subscribers_num { get; set; }
+        public int videointerview_subscribers_num { get; set; }
+        public int reviews_num { get; set; }
+        public int interviews_num { get; set; }
+        public int posts_num { get; set; }
+        public int videos_num { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Rating
+{
+    /// <summary>
+    /// Параметры запроса списка агрегированных рейтингов.
+    /// </summary>
+	public class AggregationListRequest : Request
+	{
+		/// <summary>
+		/// ID рейтингуемого объекта.
+		/// </summary>
+		[Required]
+		public long Id { get; set; }
+
+		/// <summary>
+		/// Дата. По умолчанию текущая.
+		/// </summary>
+		public DateTime? Date { get; set; }
+	}
+}

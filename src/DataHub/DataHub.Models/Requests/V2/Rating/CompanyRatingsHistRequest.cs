@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Rating
+{
+    public class CompanyRatingsHistRequest : Request
+	{
+		public string idType { get; set; }
+
+		[Required]
+		public DateTime dateFrom { get; set; }
+
+		[Required]
+		public DateTime dateTo { get; set; }
+
+		public int sort { get; set; }
+
+		/// <summary>
+		/// Коды рейтингов
+		/// </summary>
+		public string[] ratings { get; set; }
+	}
+}

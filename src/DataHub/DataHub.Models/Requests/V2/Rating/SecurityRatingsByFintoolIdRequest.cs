@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Rating
+{
+	public class SecurityRatingsByFintoolIdRequest : Request
+	{
+		[Required]
+		public DateTime date { get; set; }
+		public string filter { get; set; }
+		public int? count { get; set; }
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Rating
+{
+	public class SecurityRatingsHistRequest : Request
+	{
+		public string isin { get; set; }
+
+		[Required]
+		public DateTime dateFrom { get; set; }
+
+		[Required]
+		public DateTime dateTo { get; set; }
+
+		public int sort { get; set; }
+		public int? flags { get; set; }
+		public int[] bondRatings { get; set; }
+		public int[] companyRatings { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Review
+{
+	public class AddUserRequest : Request
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Risk
+{
+	public class Rule139Request : Request
+	{
+		[Required]
+		public string isin { get; set; }
+
+		[Required]
+		public DateTime date { get; set; }
+
+		public bool funding { get; set; }
+		
+		public bool? useFrozenDates { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace Elrolor.DataHub.Models
+{
+    [System.AttributeUsage(System.AttributeTargets.Property)]
+    public class SwaggerExcludeAttribute : System.Attribute
+    {
+        public SwaggerExcludeAttribute()
+        {
+        }
+    }
+}

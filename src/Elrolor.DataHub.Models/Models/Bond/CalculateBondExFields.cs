@@ -1,0 +1,6 @@
+namespace Elrolor.DataHub.Models.Models.Bond
+{
+    public class CalculateBondExFields : CalculateBondFields
+    {
+    }
+}

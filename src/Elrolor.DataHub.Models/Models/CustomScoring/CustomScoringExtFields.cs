@@ -1,0 +1,25 @@
+using Elrolor.DataHub.Models.Models.Emitent;
+using System;
+
+namespace Elrolor.DataHub.Models.Models.CustomScoring
+{
+    public class CustomScoringExtFields : IFields
+    {
+        public string calculation_id { get; set; }
+        public long? fininstid { get; set; }
+        public string inn { get; set; }
+        public string ogrn { get; set; }
+        public string sector { get; set; }
+        public string source { get; set; }
+        public DateTime? last_reported_date { get; set; }
+        public DateTime? update_date { get; set; }
+        public decimal? pd { get; set; }
+        public decimal? pd_pit { get; set; }
+        public string rating { get; set; }
+        public string rating_ru { get; set; }
+        public int? counterpartyid { get; set; }
+        public ScoringExtTransformed[] transformed { get; set; }
+        public ScoringExtForecast[] forecasts { get; set; }
+
+    }
+}

@@ -1,0 +1,26 @@
+namespace Elrolor.DataHub.Models.Models.Emitent
+{
+    using System;
+    public class CompanyAggTrafficLightScoringFields : PagingBase, IFields
+    {
+        public long Fininstid { get; set; }
+
+        public string Code { get; set; }
+
+        public int? AggregatedRatingLevel { get; set; }
+
+        public int? TlsLevel { get; set; }
+
+        public DateTime CalcDate { get; set; }
+
+        public DateTime? TlsChangeDate { get; set; }
+
+        public long? RatingId { get; set; }
+
+        public string RatingValue { get; set; }
+
+        public DateTime? RatingDate { get; set; }
+
+        public DateTime ActualDate { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Elrolor.DataHub.Models.Models.Emitent
+{  
+    using System;
+    
+    public class CompanyGroupsByInclusionsFields : IFields
+    {
+        public long? member_sparkid { get; set; }
+
+        public long? member_fininstid { get; set; }
+
+        public string member_inn { get; set; }
+
+        public string group_short_name { get; set; }
+
+        public int? group_id { get; set; }
+
+        public DateTime group_update_date { get; set; }
+    }
+}

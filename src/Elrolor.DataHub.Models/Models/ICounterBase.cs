@@ -1,0 +1,8 @@
+namespace Elrolor.DataHub.Models.Models
+{
+    public interface ICounterBase
+    {
+        int? counter { get; set; }
+
+    }
+}

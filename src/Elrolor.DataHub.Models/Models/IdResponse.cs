@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Models
+{
+    public class IdResponse
+    {
+        public string Id { get; set; }
+    }
+}

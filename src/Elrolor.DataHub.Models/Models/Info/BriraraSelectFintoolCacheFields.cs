@@ -1,0 +1,6 @@
+namespace Elrolor.DataHub.Models.Models.Info
+{
+    public class BriraraSelectFintoolCacheFields : BRIRARAFintoolRefDataFields, IFields
+    {
+    }
+}

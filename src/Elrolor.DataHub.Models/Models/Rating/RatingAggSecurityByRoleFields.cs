@@ -1,0 +1,53 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Elrolor.DataHub.Models.Models.Rating
+{
+	/// <summary>
+	/// Структура данных таблицы "RatingAggSecurityByRole" ELROLOR_RATING
+	/// </summary>
+	public class RatingAggSecurityByRoleFields : IFields
+	{
+		/// <summary>
+		/// ID инструмента
+		/// </summary>
+		public long FintoolId{ get; set; }
+		/// <summary>
+		/// Код роли
+		/// </summary>
+		[JsonConverter(typeof(StringEnumConverter))]
+		public RoleGroup? RoleCode{ get; set; }
+		/// <summary>
+		/// FININSTID ID Финансового института в ЕФИР
+		/// </summary>
+		public long? FininstId { get; set; }
+		/// <summary>
+		/// Числовой эквивалент агрегированного кредитного рейтинга
+		/// </summary>
+		public int AggregatedRatingLevel { get; set; }
+		/// <summary>
+		/// Код рейтинга
+		/// </summary>
+		public string RatingCode { get; set; }
+		/// <summary>
+		/// ID рейтинга
+		/// </summary>
+		public long? RatingId { get; set; }
+		/// <summary>
+		/// Код рейтингового агентства из ЕИР
+		/// </summary>
+		public long? RatingAgencyId { get; set; }
+		/// <summary>
+		/// Код шкалы рейтинга из ЕИР
+		/// </summary>
+		public long? RatingScaleId { get; set; }
+		/// <summary>
+		/// Значение рейтинга
+		/// </summary>
+		public string RatingValue { get; set; }
+		/// <summary>
+		/// Дата присвоения рейтинга
+		/// </summary>
+		public System.DateTime? RatingDate { get; set; }
+	}
+}

@@ -1,0 +1,62 @@
+namespace Elrolor.DataHub.Models.Models.Rating
+{
+	/// <summary>
+	/// Структура данных таблицы "SecurityRatings" ELROLOR_RATING
+	/// </summary>
+	public class SecurityRatingsFields : IFields
+	{
+		/// <summary>
+		/// Идентификатор записи
+		/// </summary>
+		public int id { get; set; }
+		/// <summary>
+		/// Уникальный идентификатор записей в исходном источнике данных
+		/// </summary>
+		public int? hid { get; set; }
+		/// <summary>
+		/// Код уровня шкалы присвоенного рейтинга
+		/// </summary>
+		public string code_name { get; set; }
+		/// <summary>
+		/// Содержание рейтинга
+		/// </summary>
+		public string id_value { get; set; }
+		/// <summary>
+		/// Прогноз рейтинга
+		/// </summary>
+		public string forecast { get; set; }
+		/// <summary>
+		/// Изменения рейтинга
+		/// </summary>
+		public string change { get; set; }
+		/// <summary>
+		/// Дата присвоения рейтинга
+		/// </summary>
+		public System.DateTime? date_award { get; set; }
+		/// <summary>
+		/// Роль эмитента (0-эмитент ОФЗ-ФД; 1 - эмитент; 2 - поручитель; 3 - ипотечный агент; 4-компания; 5 - лидер; 6 - гарант; 7- страховщик; 8-оценщик; 9-платежный агент)
+		/// </summary>
+		[Attributes.Number(1, 0)]
+		public decimal? role { get; set; }
+		/// <summary>
+		/// Код эмитента в системе ОКПО
+		/// </summary>
+		public string okpo { get; set; }
+		/// <summary>
+		/// FININSTID - Код финансовой организации в ЕФИР
+		/// </summary>
+		public long? fininstid { get; set; }
+		/// <summary>
+		/// FINTOOLID - Код инструмента в ЕФИР
+		/// </summary>
+		public long? fintoolid { get; set; }
+		/// <summary>
+		/// ISIN код
+		/// </summary>
+		public string isin { get; set; }
+		/// <summary>
+		/// Пресс-релиз присвоения рейтинга
+		/// </summary>
+		public string press_release { get; set; }
+	}
+}

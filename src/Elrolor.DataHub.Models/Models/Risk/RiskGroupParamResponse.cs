@@ -1,0 +1,8 @@
+namespace Elrolor.DataHub.Models.Models.Risk
+{
+    public class RiskGroupParamResponse
+    {
+        public string Param { get; set; }
+        public string Error { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Models.System
+{
+    public class GetSTPLResponse
+    {
+        public string STPL { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Elrolor.DataHub.Models.Attributes;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Bond
+{
+    /// <summary>
+    /// Запрос получения реквизитов организаторов выпуска
+    /// </summary>
+    public class OrganizersRequest : Request, IPagedRequest
+    {
+        /// <summary>
+        /// Условия фильтрации
+        /// </summary>
+        public string filter { get; set; }
+
+        /// <summary>
+        /// Максимальное количество записей
+        /// </summary>        
+        [SwaggerExclude]
+        public int? count { get; set; }
+
+        /// <summary>
+        /// Page number
+        /// </summary>
+        /// <example>1</example>
+        [Range(1, 100000)]
+        [DefaultValue(1)]
+        public int? pageNum { get; set; }
+
+        /// <summary>
+        /// Page size
+        /// </summary>
+        /// <example>100</example>
+        [Range(1, 100)]
+        [DefaultValue(100)]
+        public int? pageSize { get; set; }
+    }
+}

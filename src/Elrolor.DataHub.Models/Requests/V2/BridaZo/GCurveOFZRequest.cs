@@ -1,0 +1,11 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
+{
+	public class GCurveOFZRequest : Request
+	{
+		[Required]
+		public DateTime Date { get; set; }
+	}
+}

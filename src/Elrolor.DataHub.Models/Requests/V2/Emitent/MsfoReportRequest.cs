@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Emitent
+{
+    /// <summary>
+    /// Запрос на получение отчета МСФО (новый, демо)
+    /// </summary>
+    public class MsfoReportRequest : Request
+    {
+        /// <summary>
+        /// Дата отчета
+        /// </summary>
+        [Required]
+        public DateTime BalanceDate { get; set; }
+
+        [DefaultValue("RUB")]
+        public string Currency { get; set; } = "RUB";
+    }
+}

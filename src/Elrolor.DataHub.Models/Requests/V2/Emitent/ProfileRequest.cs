@@ -1,0 +1,11 @@
+using Elrolor.DataHub.Models.Attributes;
+using System.Collections.Generic;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Emitent
+{
+    public class ProfileRequest : PagedRequest
+    {
+        [LogMaxItems(100)]
+        public IEnumerable<long> FininstIds { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Emitent
+{
+    /// <summary>
+    /// Запрос на получение отчета РСБУ (демо)
+    /// </summary>
+    public class RsbuReportRequest : Request
+    {
+        /// <summary>
+        /// Выбранная агентом дата отчета
+        /// </summary>
+        [Required]
+        public DateTime BalanceDate { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Forecast
+{
+    public class TargetPricesRequest : Request
+    {
+        public string filter { get; set; }
+        public int? count { get; set; }
+    }
+}

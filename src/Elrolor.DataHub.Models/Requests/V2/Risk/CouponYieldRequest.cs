@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Risk
+{
+    public class CouponYieldRequest : Request
+    {
+        [Required]
+        public string id { get; set; } //  идентификатор идентификатор инструмента
+        [Required]
+        public DateTime date { get; set; }
+        public string edition { get; set; } // Edition
+    }
+}

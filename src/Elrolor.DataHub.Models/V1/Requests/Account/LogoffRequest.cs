@@ -1,0 +1,6 @@
+namespace Elrolor.DataHub.Models.Requests.V1.Account
+{
+    public class LogoffRequest: TokenRequestBase
+    {
+    }
+}

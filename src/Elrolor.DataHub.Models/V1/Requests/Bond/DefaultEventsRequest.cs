@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Requests.V1.Bond
+{
+    public class DefaultEventsRequest: TokenRequestBase
+    {
+        public string filter { get; set; }
+    }
+}

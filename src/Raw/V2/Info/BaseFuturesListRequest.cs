@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Info
+{
+    /// <summary>
+    /// Запрос списка базисных в разрезе срочных контрактов
+    /// </summary>
+    public class BaseFuturesListRequest : Request, IPagedRequest
+    {
+        public string Filter { get; set; }
+
+        /// <summary>
+        /// Номер страницы
+        /// </summary>
+        [Range(1, 100000)]
+        [DefaultValue(1)]
+        public int? pageNum { get; set; }
+
+        /// <summary>
+        /// Размер страницы
+        /// </summary>
+        [Range(1, 300)]
+        public int? pageSize { get; set; }
+    }
+}

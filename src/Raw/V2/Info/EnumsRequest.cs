@@ -1,0 +1,15 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Info
+{
+    public class EnumsRequest : Request
+    {
+        /// <summary>
+        /// Фильтр
+        /// </summary>
+        public string filter { get; set; }
+
+        /// <summary>
+        /// Количество
+        /// </summary>
+        public int? count { get; set; }
+    }
+}

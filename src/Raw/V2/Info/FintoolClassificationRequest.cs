@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Info
+{
+    public class FintoolClassificationRequest : PagedCountRequest
+    {
+        /// <summary>
+        /// Начало периода, за который требуется получить информацию
+        /// </summary>
+        [Required]
+        public DateTime dateFrom { get; set; }
+
+        /// <summary>
+        /// Окончание периода, за который требуется получить информацию
+        /// </summary>
+        public DateTime? dateTo { get; set; }
+
+        /// <summary>
+        /// Фильтр
+        /// </summary>
+        public string filter { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Info
+{
+    public class ResidualFaceValueRequest : Request
+    {
+        [Required]
+        public string id { get; set; }
+
+        [Required]
+        public DateTime date { get; set; }
+        public bool isCloseRegister { get; set; }
+        public bool isPercent { get; set; }
+    }
+}

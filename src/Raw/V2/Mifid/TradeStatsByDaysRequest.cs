@@ -1,0 +1,52 @@
+using Elrolor.DataHub.Models.Attributes;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Mifid
+{
+    public class TradeStatsByDaysRequest : PagedRequest, IFintoolCodesRequest
+    {
+        /// <summary>
+        /// ID финансового инструмента
+        /// </summary>
+        [MaxItems(100, ErrorMessage = "Maximum number of fintools = 100")]
+        public IEnumerable<long> FintoolIds { get; set; }
+
+        /// <summary>
+        /// Коды финансового инструмента
+        /// </summary>
+        [MaxItems(100, ErrorMessage = "Maximum number of fintools = 100")]
+        public IEnumerable<string> Codes { get; set; }
+
+        /// <summary>
+        /// Дата начала для периода торгового дня
+        /// </summary>
+        [Required]
+        public DateTime TradeDateStart { get; set; }
+
+        /// <summary>
+        /// Дата окончания для периода торгового дня
+        /// </summary>
+        public DateTime? TradeDateEnd { get; set; }
+
+
+        public DateTime? ActualOnDate { get; set; }
+
+
+        /// <summary>
+        /// ID торговой площадки
+        /// </summary>
+        public int? TradeGroupCode { get; set; }
+
+        /// <summary>
+        /// Использовать только подходящие сделки
+        /// </summary>
+        public bool? UseFilters { get; set; }
+
+        /// <summary>
+        /// Использовать восстановленные объемы
+        /// </summary>
+        public bool? UseRestoredVolumes { get; set; } = true;
+    }
+}

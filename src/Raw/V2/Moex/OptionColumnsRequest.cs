@@ -1,0 +1,6 @@
+namespace Elrolor.DataHub.Models.Requests.V2.Moex
+{
+    public class OptionColumnsRequest : Request
+    {
+    }
+}

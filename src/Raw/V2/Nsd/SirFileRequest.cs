@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Nsd
+{
+    public class SirFileRequest : Request
+    {
+        /// <summary>
+        /// Дата торговой сессии
+        /// </summary>
+        [Required]
+        public DateTime date { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Requests.V1.Nsd
+{
+    public class SirFileRequest : TokenRequestBase
+    {
+        public string date { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V1.Risk
+{
+    /// <summary>
+    /// Параметры запроса для метода Elrolor.DataHub.Api.Risk.RiskGroup
+    /// </summary>
+    public class RiskGroupRequest : TokenRequestBase
+    {
+        /// <summary>
+        /// ISIN код бумаги
+        /// </summary>
+        [Required]
+        public string isin { get; set; }
+
+        /// <summary>
+        /// Дата в формате “2016.12.30”
+        /// </summary>
+        [Required]
+        public string date { get; set; }
+
+        /// <summary>
+        /// Параметр, который указывает, по какому инструменту (короткому - RUONIA overnight NS MOEX index или длинному - RUONIA overnight NS CME Compo index) определять риск ликвидности для данного инструмента (1 --- короткий, 2 --- длинный). Если параметр опущен, для всех инструментов считают дефицит ликвидности по короткому ОИС.
+        /// </summary>
+        public string funding { get; set; }
+
+        /// <summary>
+        /// Если true – учитывает оферту эмитента при расчете показателей;
+        /// Значение по умолчанию - false.
+        /// </summary>
+        public string offerEnable { get; set; }
+
+        /// <summary>
+        /// 1, если нужно считать по данным таблиц закрытия (опционально, по умолчанию – 0)
+        /// </summary>
+        public string useFrozenDates { get; set; }
+
+        /// <summary>
+        /// Вариант расчета: 0 – RG, 1 – ELROLOR, 2 – QRA).
+        /// </summary>
+        public string edition { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Elrolor.DataHub.Models.Requests.V2.Rating;
+
+public class SecurityRatingsHistRequestV1 : Request
+{
+    public string isin { get; set; }
+
+    [Required]
+    public DateTime dateFrom { get; set; }
+
+    [Required]
+    public DateTime dateTo { get; set; }
+
+    public int sort { get; set; }
+
+    public int? flags { get; set; }
+
+    public string[] bondRatings { get; set; }
+
+    public string[] companyRatings { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Models.Scoring
+{
+    public class RatingContribution : CompanyInfo
+    {
+        public Subsection[]? subsections { get; set; }
+    }
+}

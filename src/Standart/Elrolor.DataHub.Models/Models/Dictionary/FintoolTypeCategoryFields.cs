@@ -1,0 +1,13 @@
+namespace Elrolor.DataHub.Models.Models.Dictionary
+{
+    public class FintoolTypeCategoryFields : IFields
+    {
+        public int id { get; set; }
+
+        public string shortname_rus { get; set; }
+
+        public string fullname_rus { get; set; }
+
+        public int? counter { get; set; }
+    }
+}

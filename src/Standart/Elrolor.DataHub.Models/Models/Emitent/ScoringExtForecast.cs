@@ -1,0 +1,7 @@
+namespace Elrolor.DataHub.Models.Models.Emitent
+{
+    public class ScoringExtForecast:ScoringExtForecastBase
+    {
+        public int horizon { get; set; }
+    }
+}

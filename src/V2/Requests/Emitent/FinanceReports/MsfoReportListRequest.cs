@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+ 
+namespace Elrolor.DataHub.Models.Requests.V2.Emitent
+{
+ public  class MsfoReportListRequest:Request
+    {
+        [JsonProperty(PropertyName = "FininstId")]
+        public long? FininstId { get; set; } 
+    [JsonProperty(PropertyName = "RegCode")] public string RegCode { get; set; }
+ 
+    }
+}
