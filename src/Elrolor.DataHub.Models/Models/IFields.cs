@@ -1,0 +1,9 @@
+namespace Elrolor.DataHub.Models.Models
+{
+    /// <summary>
+    /// Поля строки ответа
+    /// </summary>
+    public interface IFields
+    {
+    }
+}

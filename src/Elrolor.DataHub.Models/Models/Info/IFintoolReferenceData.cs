@@ -1,0 +1,9 @@
+namespace Elrolor.DataHub.Models.Models.Info
+{
+    /// <summary>
+    /// Справочные данные по финансовому инструменту
+    /// </summary>
+    public interface IFintoolReferenceData
+    {
+    }
+}
