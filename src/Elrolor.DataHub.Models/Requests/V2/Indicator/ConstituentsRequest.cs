@@ -6,7 +6,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Indicator
 {
     public class ConstituentsRequest : PagedRequest
     {
-        [LogMaxItems(maxItems: 100)]
+        [LogMaxItems(maxItemsCount: 100)]
         public IEnumerable<long> fintoolIds { get; set; }
         public DateTime? dateFrom { get; set; }
         public DateTime? dateTo { get; set; }

@@ -12,6 +12,10 @@ namespace Elrolor.DataHub.Models.Requests.V2.Report
         /// <summary>
         /// Внутренний поставщик
         /// </summary>
-        Internal = 2
+        Internal = 2,
+        /// <summary>
+        /// Загруженный документ
+        /// </summary>
+        Doc = 3
     }
 }
