@@ -1,4 +1,3 @@
-using Elrolor.DataHub.Models.Responses.Info;
 
 namespace Elrolor.DataHub.Models.Models.Info
 {

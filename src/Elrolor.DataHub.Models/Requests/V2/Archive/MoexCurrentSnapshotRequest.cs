@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Elrolor.DataHub.Models.Attributes;
-using Elrolor.DataHub.Models.Interfaces;
 using System;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Archive

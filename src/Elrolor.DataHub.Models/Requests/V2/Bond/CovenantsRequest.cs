@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Elrolor.DataHub.Models.Attributes;
-using Elrolor.DataHub.Models.Interfaces;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {

@@ -1,5 +1,4 @@
 using Elrolor.DataHub.Models.Attributes;
-using Elrolor.DataHub.Models.Responses.V2.Bond;
 using System;
 using System.ComponentModel.DataAnnotations;
 

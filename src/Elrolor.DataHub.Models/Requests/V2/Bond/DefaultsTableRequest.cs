@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Elrolor.DataHub.Models.Attributes;
-using Elrolor.DataHub.Models.Interfaces;
-using Elrolor.DataHub.Models.Responses.V2.Bond;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {
