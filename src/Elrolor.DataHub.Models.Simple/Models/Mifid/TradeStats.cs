@@ -5,8 +5,8 @@ namespace Elrolor.DataHub.Models.Models.Mifid
         [Newtonsoft.Json.JsonIgnoreAttribute]
         public long fintoolId { get; set; }
 
-        public System.DateTime trade_date { get; set; }
-        public System.DateTime update_date { get; set; }
+        public global::System.DateTime trade_date { get; set; }
+        public global::System.DateTime update_date { get; set; }
         public decimal wap { get; set; }
         public decimal median_price { get; set; }
         public decimal price_q025 { get; set; }

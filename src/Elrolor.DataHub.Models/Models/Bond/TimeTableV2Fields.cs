@@ -46,7 +46,7 @@ namespace Elrolor.DataHub.Models.Models.Bond
         /// <summary>
         /// Дата статуса
         /// </summary>
-        public System.DateTime? status_date { get; set; }
+        public global::System.DateTime? status_date { get; set; }
 
         /// <summary>
         /// id из систему LiterID

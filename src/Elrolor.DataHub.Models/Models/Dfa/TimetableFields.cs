@@ -64,8 +64,8 @@ namespace Elrolor.DataHub.Models.Models.Dfa
 
     public class TimetableResponse
     {
-        public System.Collections.Generic.List<TimetableFields> TimetableFields { get; set; }
+        public global::System.Collections.Generic.List<TimetableFields> TimetableFields { get; set; }
 
-        public System.Collections.Generic.List<string> UnknownInstruments { get; set; }
+        public global::System.Collections.Generic.List<string> UnknownInstruments { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 namespace Elrolor.DataHub.Models.Models.Emitent
 {
     using System;
-    using System.ComponentModel.DataAnnotations;
+    using global::System.ComponentModel.DataAnnotations;
     
     public class CompaniesFields : PagingBase, IFields
     {

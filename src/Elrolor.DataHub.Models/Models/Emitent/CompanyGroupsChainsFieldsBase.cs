@@ -1,7 +1,7 @@
 namespace Elrolor.DataHub.Models.Models.Emitent
 {
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     
     public class CompanyGroupsChainsFieldsBase : IFields
     {

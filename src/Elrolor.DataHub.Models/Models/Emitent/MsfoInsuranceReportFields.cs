@@ -12,9 +12,9 @@ namespace Elrolor.DataHub.Models.Models.Emitent
 
     public string ShortnameRus { get; set; }
 
-    public System.DateTime PeriodBegin { get; set; }
+    public global::System.DateTime PeriodBegin { get; set; }
 
-    public System.DateTime PeriodEnd { get; set; }
+    public global::System.DateTime PeriodEnd { get; set; }
 
     public string PeriodName { get; set; }
 

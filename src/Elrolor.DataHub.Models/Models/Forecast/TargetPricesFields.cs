@@ -1,7 +1,7 @@
 namespace Elrolor.DataHub.Models.Models.Forecast
 {
     using System;
-    using System.ComponentModel.DataAnnotations;
+    using global::System.ComponentModel.DataAnnotations;
     
     public class TargetPricesFields: IFields
     {

@@ -26,7 +26,7 @@ namespace Elrolor.DataHub.Models.Models.Info
 
         public string regcode { get; set; }
 
-        public System.DateTime? regdate { get; set; }
+        public global::System.DateTime? regdate { get; set; }
 
         public string regorg { get; set; }
 
@@ -121,19 +121,19 @@ namespace Elrolor.DataHub.Models.Models.Info
 
         public int? numguarantors { get; set; }
 
-        public System.DateTime? begdistdate { get; set; }
+        public global::System.DateTime? begdistdate { get; set; }
 
-        public System.DateTime? begmtydate { get; set; }
+        public global::System.DateTime? begmtydate { get; set; }
 
         public int? daysall { get; set; }
 
-        public System.DateTime? enddistdate { get; set; }
+        public global::System.DateTime? enddistdate { get; set; }
 
-        public System.DateTime? endmtydate { get; set; }
+        public global::System.DateTime? endmtydate { get; set; }
 
         public int? privatedist { get; set; }
 
-        public System.DateTime? regdistdate { get; set; }
+        public global::System.DateTime? regdistdate { get; set; }
 
         public string securitytype { get; set; }
 
@@ -141,7 +141,7 @@ namespace Elrolor.DataHub.Models.Models.Info
 
         public string nominaltype { get; set; }
 
-        public System.DateTime? update_time { get; set; }
+        public global::System.DateTime? update_time { get; set; }
         public int? isregion { get; set; }
         public string nsd_service { get; set; }
         public int? raterevisionsperyear { get; set; }
@@ -160,7 +160,7 @@ namespace Elrolor.DataHub.Models.Models.Info
         public int? numdecimals { get; set; }
         public int? couponperiod { get; set; }
         public bool? ismatched { get; set; }
-        public System.DateTime? firstcoupondate { get; set; }
+        public global::System.DateTime? firstcoupondate { get; set; }
         public decimal? couponrate { get; set; }
         public bool? iscomplicated { get; set; }
         public bool available_for_unqualified { get; set; }
@@ -173,7 +173,7 @@ namespace Elrolor.DataHub.Models.Models.Info
         public int? listing_level_spb { get; set; }
         public bool? have_mm_moex { get; set; }
         public bool? have_mm_spb { get; set; }
-        public System.DateTime? beg_book_date { get; set; }
+        public global::System.DateTime? beg_book_date { get; set; }
         public int? seniority { get; set; }
         public long? tradesite { get; set; }
         public string current_coupontype { get; set; }

@@ -59,13 +59,13 @@ namespace Elrolor.DataHub.Models.Models.Info
 
         public string regcode_nrd { get; set; }
 
-        public System.DateTime? regdate_nrd { get; set; }
+        public global::System.DateTime? regdate_nrd { get; set; }
         public string regorg_nrd { get; set; }
-        public System.DateTime? begdistdate_nrd { get; set; }
+        public global::System.DateTime? begdistdate_nrd { get; set; }
         public int? daysall_nrd { get; set; }
-        public System.DateTime? enddistdate_nrd { get; set; }
-        public System.DateTime? endmtydate_nrd { get; set; }
-        public System.DateTime? regdistdate_nrd { get; set; }
+        public global::System.DateTime? enddistdate_nrd { get; set; }
+        public global::System.DateTime? endmtydate_nrd { get; set; }
+        public global::System.DateTime? regdistdate_nrd { get; set; }
         
         [Number(30, 0)]
         public decimal? sumissuevol_nrd { get; set; }
@@ -77,8 +77,8 @@ namespace Elrolor.DataHub.Models.Models.Info
         [Number(30, 0)]
         public long? summarketvolorig_nrd { get; set; }
         public string issuername_nrd { get; set; }
-        public System.DateTime? planmtydate_nrd { get; set; }
-        public System.DateTime? firstcoupondate_nrd { get; set; }
+        public global::System.DateTime? planmtydate_nrd { get; set; }
+        public global::System.DateTime? firstcoupondate_nrd { get; set; }
         public string depositary_nrd { get; set; }
         public string registrar_nrd { get; set; }
 
@@ -90,9 +90,9 @@ namespace Elrolor.DataHub.Models.Models.Info
         public decimal? minlot_nrd { get; set; }
         public int? formarketbonds_nrd { get; set; }
         public string registraracctype_nrd { get; set; }
-        public System.DateTime? registraracctypedate_nrd { get; set; }
+        public global::System.DateTime? registraracctypedate_nrd { get; set; }
         public string facialacc_nrd { get; set; }
-        public System.DateTime? acc_open_date_nrd { get; set; }
+        public global::System.DateTime? acc_open_date_nrd { get; set; }
         public int? fraction_nrd { get; set; }
         public string specialized_depo_nrd { get; set; }
         public string cmp_code_nsd_issuer_nrd { get; set; }

@@ -50,7 +50,7 @@ namespace Elrolor.DataHub.Models.Models.Nsd
 		/// <summary>
 		/// Код коорпоративного события в НРД 
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
+		[global::System.ComponentModel.DataAnnotations.Key]
 		public long action_id { get; set; }
 		/// <summary>
 		/// Тип коопоративного события 

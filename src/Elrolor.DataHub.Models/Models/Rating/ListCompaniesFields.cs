@@ -61,7 +61,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Описание компании
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.MaxLength(4000)]
+		[global::System.ComponentModel.DataAnnotations.MaxLength(4000)]
 		public string note { get; set; }
 	}
 }

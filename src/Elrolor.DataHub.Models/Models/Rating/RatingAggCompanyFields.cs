@@ -36,6 +36,6 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения кредитного рейтинга
 		/// </summary>
-		public System.DateTime? RatingDate { get; set; }
+		public global::System.DateTime? RatingDate { get; set; }
 	}
 }

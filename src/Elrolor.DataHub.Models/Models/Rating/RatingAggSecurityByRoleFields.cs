@@ -48,6 +48,6 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения рейтинга
 		/// </summary>
-		public System.DateTime? RatingDate { get; set; }
+		public global::System.DateTime? RatingDate { get; set; }
 	}
 }

@@ -12,7 +12,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения рейтинга
 		/// </summary>
-		public System.DateTime? RatingDate { get; set; }
+		public global::System.DateTime? RatingDate { get; set; }
 		/// <summary>
 		/// Эквивалент агрегированного кредитного рейтинга
 		/// </summary>

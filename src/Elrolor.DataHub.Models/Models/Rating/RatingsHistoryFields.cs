@@ -12,7 +12,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения текущего кредитного рейтинга
 		/// </summary>
-		public System.DateTime? dt { get; set; }
+		public global::System.DateTime? dt { get; set; }
 		/// <summary>
 		/// Значение присвоенного кредитного рейтинга
 		/// </summary>
@@ -20,7 +20,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата прошлого рейтинга
 		/// </summary>
-		public System.DateTime? last_dt { get; set; }
+		public global::System.DateTime? last_dt { get; set; }
 		/// <summary>
 		/// Изменение кредитного рейтинга 
 		/// </summary>
@@ -40,7 +40,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата предыдущего рейтинга
 		/// </summary>
-		public System.DateTime? prev_dt { get; set; }
+		public global::System.DateTime? prev_dt { get; set; }
 		/// <summary>
 		/// Код присвоившего рейтинг рейтингового агентства в ELROLOR
 		/// </summary>
@@ -162,7 +162,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата обновления записи
 		/// </summary>
-		public System.DateTime? update_date { get; set; }
+		public global::System.DateTime? update_date { get; set; }
 		/// <summary>
 		/// Индикатор удаления записи об установленном рейтинге
 		/// </summary>

@@ -8,7 +8,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Идентификатор рейтинговой шкалы
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
+		[global::System.ComponentModel.DataAnnotations.Key]
 		public int id { get; set; }
 		/// <summary>
 		/// Краткое наименование на русском языке

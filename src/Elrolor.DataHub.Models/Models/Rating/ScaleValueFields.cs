@@ -8,7 +8,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// id
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
+		[global::System.ComponentModel.DataAnnotations.Key]
 		public int id { get; set; }
 		/// <summary>
 		/// id

@@ -12,7 +12,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата актуальности рейтинга 
 		/// </summary>
-		public System.DateTime? dt { get; set; }
+		public global::System.DateTime? dt { get; set; }
 		/// <summary>
 		/// Самый новый агрегированный рейтиг минус 5 балов
 		/// </summary>
@@ -47,7 +47,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// last_dt
 		/// </summary>
-		public System.DateTime last_dt { get; set; }
+		public global::System.DateTime last_dt { get; set; }
 		/// <summary>
 		/// last
 		/// </summary>

@@ -32,7 +32,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения рейтинга
 		/// </summary>
-		public System.DateTime? date_award { get; set; }
+		public global::System.DateTime? date_award { get; set; }
 		/// <summary>
 		/// Роль эмитента (0-эмитент ОФЗ-ФД; 1 - эмитент; 2 - поручитель; 3 - ипотечный агент; 4-компания; 5 - лидер; 6 - гарант; 7- страховщик; 8-оценщик; 9-платежный агент)
 		/// </summary>

@@ -12,7 +12,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Код присвоенного рейтинга 
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
+		[global::System.ComponentModel.DataAnnotations.Key]
 		public long? id_rating { get; set; }
 		/// <summary>
 		/// Рейтинговое агентство 
@@ -37,8 +37,8 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата присвоения рейтинга 
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
-		public System.DateTime? date_award { get; set; }
+		[global::System.ComponentModel.DataAnnotations.Key]
+		public global::System.DateTime? date_award { get; set; }
 		/// <summary>
 		/// Роль эмитента (0-эмитент ОФЗ-ФД; 1 - эмитент; 2 - поручитель; 3 - ипотечный агент; 4-компания; 5 - лидер; 6 - гарант; 7- страховщик; 8-оценщик) 
 		/// </summary>
@@ -50,7 +50,7 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// FINTOOLID - Код инструмента в ЕФИР
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Key]
+		[global::System.ComponentModel.DataAnnotations.Key]
 		public long? fintoolid { get; set; }
 		/// <summary>
 		/// FININSTID - Код финансовой организации в ЕФИР
@@ -63,6 +63,6 @@ namespace Elrolor.DataHub.Models.Models.Rating
 		/// <summary>
 		/// Дата обновления записи
 		/// </summary>
-		public System.DateTime? update_date { get; set; }
+		public global::System.DateTime? update_date { get; set; }
 	}
 }

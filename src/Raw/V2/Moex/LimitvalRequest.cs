@@ -16,8 +16,8 @@ namespace Elrolor.DataHub.Models.Requests.V2.Moex
 
         public long? FintoolId { get; set; }
 
-        public System.DateTime? StartDate { get; set; }
+        public global::System.DateTime? StartDate { get; set; }
 
-        public System.DateTime? EndDate { get; set; }
+        public global::System.DateTime? EndDate { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Moex
         /// <summary>
         /// Размер страницы
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(1, 300)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, 300)]
         public int? pageSize { get; set; }
     }
 }

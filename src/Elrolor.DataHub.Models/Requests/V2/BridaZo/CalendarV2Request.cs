@@ -60,7 +60,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// <summary>
         /// Размер страницы
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(1, 1000)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, 1000)]
         public int? pageSize { get; set; } = 1000;
         #endregion
 

@@ -11,7 +11,7 @@ namespace Elrolor.DataHub.Models.Models.Risk
     public class VarMatrixElement
     {
         public long ModelId { get; set; }
-        public System.DateTime Date { get; set; }
+        public global::System.DateTime Date { get; set; }
         public string First { get; set; }
         public int FirstType { get; set; }
         public string Second { get; set; }

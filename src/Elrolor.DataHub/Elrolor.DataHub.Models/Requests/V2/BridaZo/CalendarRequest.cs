@@ -29,11 +29,11 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
             set => pageSize = value;
         }
         public bool SortDesc { get; set; }
-        [System.ComponentModel.DefaultValue(1)]
-        [System.ComponentModel.DataAnnotations.Range(1, 100000)]
+        [global::System.ComponentModel.DefaultValue(1)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, 100000)]
         public int? pageNum { get; set; }
-        [System.ComponentModel.DefaultValue(100)]
-        [System.ComponentModel.DataAnnotations.Range(1, 1000)]
+        [global::System.ComponentModel.DefaultValue(100)]
+        [global::System.ComponentModel.DataAnnotations.Range(1, 1000)]
         public int? pageSize { get; set; }
         #endregion
     }

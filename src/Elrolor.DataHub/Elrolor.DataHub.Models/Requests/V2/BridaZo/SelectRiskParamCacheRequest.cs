@@ -11,12 +11,12 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// <summary>
         /// Требуется указать содержимое fintool.fintoolId.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Required]
+        [global::System.ComponentModel.DataAnnotations.Required]
         public IEnumerable<long> FintoolIdList { get; set; }
         /// <summary>
         /// Дата актуальности данных
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Required]
+        [global::System.ComponentModel.DataAnnotations.Required]
         public DateTime Date { get; set; }
         /// <summary>
         /// Список параметров. Для получения группы требуется указать "riskGroup"

@@ -1,8 +1,8 @@
 namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
 
     /// <summary>
     /// Запрос для получения агрегированной информации по сделкам.
