@@ -1,4 +1,7 @@
+using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
 using Elrolor.DataHub.Models.Requests.V2.Emitent;
+using Elrolor.DataHub.Models.Requests.V2.Report;
+using Elrolor.DataHub.Models.Requests.V2.Scoring;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -13,6 +16,35 @@ namespace Elrolor.DataHub.Models.Tests
 
             Assert.Equal("bank", request.Filter);
             Assert.Equal(2, request.pageNum);
+            Assert.Equal(2, request.PageNum);
+            Assert.Equal(100, request.PageSize);
+
+            var json = JsonConvert.SerializeObject(request);
+            Assert.DoesNotContain("\"PageNum\"", json);
+            Assert.DoesNotContain("\"PageSize\"", json);
+        }
+
+        [Fact]
+        public void Rule864Request_ReadsBBCountryAndDefaultsItToRU()
+        {
+            Assert.Equal("US", JsonConvert.DeserializeObject<Rule864Request>("{\"Isin\":\"X\",\"bBCountry\":\"US\"}").BBCountry);
+            Assert.Equal("RU", JsonConvert.DeserializeObject<Rule864Request>("{\"Isin\":\"X\"}").BBCountry);
+        }
+
+        [Fact]
+        public void CustomScoringCalculateRequest_ReadsSourceAsStringEnum()
+        {
+            var request = JsonConvert.DeserializeObject<CustomScoringCalculateRequest>("{\"Source\":\"IFRS\"}");
+
+            Assert.Equal(CustomReportSourceType.IFRS, request.Source);
+        }
+
+        [Fact]
+        public void CustomReportUploadRequest_SourceDefaultsToDoc()
+        {
+            var request = JsonConvert.DeserializeObject<CustomReportUploadRequest>("{\"XmlContent\":\"<a/>\"}");
+
+            Assert.Equal(ReportSource.Doc, request.Source);
         }
     }
 }

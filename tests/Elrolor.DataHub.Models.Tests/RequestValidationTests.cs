@@ -1,0 +1,71 @@
+using System.ComponentModel.DataAnnotations;
+using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
+using Elrolor.DataHub.Models.Requests.V2.Emitent;
+using Elrolor.DataHub.Models.Requests.V2.Info;
+using Elrolor.DataHub.Models.Requests.V2.Solvency;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Elrolor.DataHub.Models.Tests
+{
+    public class RequestValidationTests
+    {
+        private static List<ValidationResult> Validate<T>(string json)
+        {
+            var request = JsonConvert.DeserializeObject<T>(json);
+            var results = new List<ValidationResult>();
+            Validator.TryValidateObject(request, new ValidationContext(request), results, validateAllProperties: true);
+            return results;
+        }
+
+        private static void AssertFails(List<ValidationResult> results, string member, string message = null)
+        {
+            var failure = Assert.Single(results);
+            Assert.Equal(member, Assert.Single(failure.MemberNames));
+            if (message != null)
+            {
+                Assert.Equal(message, failure.ErrorMessage);
+            }
+        }
+
+        [Fact]
+        public void PagedRequest_PageSizeIsAtMost300()
+        {
+            AssertFails(Validate<CompaniesRequest>("{\"pageSize\":301}"), "pageSize");
+            Assert.Empty(Validate<CompaniesRequest>("{\"pageSize\":300}"));
+        }
+
+        [Fact]
+        public void Rule864Request_RequiresIsin()
+        {
+            AssertFails(Validate<Rule864Request>("{\"Date\":\"2024-03-01\"}"), "Isin");
+            Assert.Empty(Validate<Rule864Request>("{\"Isin\":\"RU000A0JX0J2\",\"Date\":\"2024-03-01\"}"));
+        }
+
+        [Fact]
+        public void MinItems_FailsOnEmptyOrMissingListAndPassesWithOneItem()
+        {
+            AssertFails(Validate<MultipliersRequest>("{\"FininstIds\":[]}"), "FininstIds", "must have elements");
+            Assert.Empty(Validate<MultipliersRequest>("{\"FininstIds\":[1]}"));
+
+            AssertFails(Validate<EmitentDocsRequest>("{}"), "FininstIds", "Minimum items count: 1");
+            AssertFails(Validate<EmitentDocsRequest>("{\"FininstIds\":[]}"), "FininstIds", "Minimum items count: 1");
+            Assert.Empty(Validate<EmitentDocsRequest>("{\"FininstIds\":[1]}"));
+        }
+
+        [Fact]
+        public void RequiredDate_FailsOnMinValueAndOnNoDate()
+        {
+            AssertFails(Validate<CounterpartyClassificationRequest>("{}"), "DateFrom");
+            AssertFails(Validate<CounterpartyClassificationRequest>("{\"DateFrom\":\"0001-01-01T00:00:00\"}"), "DateFrom");
+            Assert.Empty(Validate<CounterpartyClassificationRequest>("{\"DateFrom\":\"2024-03-01\"}"));
+        }
+
+        [Fact]
+        public void SuperGroupsRequest_FilterIsAtMost100Characters()
+        {
+            AssertFails(Validate<SuperGroupsRequest>("{\"filter\":\"" + new string('a', 101) + "\"}"), "Filter");
+            Assert.Empty(Validate<SuperGroupsRequest>("{\"filter\":\"" + new string('a', 100) + "\"}"));
+        }
+    }
+}
