@@ -2,6 +2,7 @@ using Elrolor.DataHub.Models.Models;
 using Elrolor.DataHub.Models.Models.Archive;
 using Elrolor.DataHub.Models.Models.Bond;
 using Elrolor.DataHub.Models.Models.Emitent;
+using Elrolor.DataHub.Models.Models.Moex;
 using Elrolor.DataHub.Models.Models.Rating;
 using Elrolor.DataHub.Models.Models.Review;
 using Newtonsoft.Json;
@@ -49,6 +50,11 @@ namespace Elrolor.DataHub.Models.Tests
             var timetableJson = JsonConvert.SerializeObject(timetable);
             Assert.Equal("Исполнение", (string)JObject.Parse(timetableJson)["status"]);
             Assert.Equal("Исполнение", JsonConvert.DeserializeObject<TimeTableV2Fields>(timetableJson).status);
+            Assert.Equal("Исполнение", ((TimeTableFields)JsonConvert.DeserializeObject<TimeTableV2Fields>(timetableJson)).status);
+
+            HistoryBaseFields futures = JsonConvert.DeserializeObject<HistoryCurrencyFuturesFields>("{\"tradedate\":\"2020-01-13\",\"close\":61.5}");
+            Assert.Equal(new DateTime(2020, 1, 13), futures.tradedate);
+            Assert.Equal(61.5m, futures.close);
 
             var history = new HistoryOfficialFullFieldsV2 { time = new DateTime(2024, 3, 1, 10, 20, 30) };
             var historyJson = JsonConvert.SerializeObject(history);

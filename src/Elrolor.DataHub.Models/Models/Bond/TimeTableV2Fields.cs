@@ -41,17 +41,17 @@ namespace Elrolor.DataHub.Models.Models.Bond
         /// Отложено
         /// Перенесено
         /// </summary>
-        public string status { get; set; }
+        public new string status { get => base.status; set => base.status = value; }
 
         /// <summary>
         /// Дата статуса
         /// </summary>
-        public global::System.DateTime? status_date { get; set; }
+        public new global::System.DateTime? status_date { get => base.status_date; set => base.status_date = value; }
 
         /// <summary>
         /// id из систему LiterID
         /// </summary>
-        public int? literid_status { get; set; }
+        public new int? literid_status { get => base.literid_status; set => base.literid_status = value; }
 
         public string pay_decision { get; set; }
 

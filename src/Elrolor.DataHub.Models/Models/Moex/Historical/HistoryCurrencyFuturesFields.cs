@@ -21,17 +21,17 @@ namespace Elrolor.DataHub.Models.Models.Moex
         /// Цена закрытия
         /// </summary>
         [Number( 16, 8 )]
-        public decimal? close { get; set; }
+        public new decimal? close { get => base.close; set => base.close = value; }
 
         public DateTime? cuttime { get; set; }
 
-        public short? decimals { get; set; }
+        public new short? decimals { get => base.decimals; set => base.decimals = value; }
 
         /// <summary>
         /// Макс. цена сделки
         /// </summary>
         [Number( 16, 8 )]
-        public decimal? high { get; set; }
+        public new decimal? high { get => base.high; set => base.high = value; }
 
         /// <summary>
         /// Макс. цена спроса
@@ -49,7 +49,7 @@ namespace Elrolor.DataHub.Models.Models.Moex
         /// Мин. цена сделки
         /// </summary>
         [Number( 16, 8 )]
-        public decimal? low { get; set; }
+        public new decimal? low { get => base.low; set => base.low = value; }
 
         /// <summary>
         /// Цена предложения (мин.)
@@ -73,17 +73,17 @@ namespace Elrolor.DataHub.Models.Models.Moex
         /// Цена первой сделки
         /// </summary>
         [Number( 16, 8 )]
-        public decimal? open { get; set; }
+        public new decimal? open { get => base.open; set => base.open = value; }
 
         /// <summary>
         /// Краткое наименование инструмента
         /// </summary>
-        public string shortname { get; set; }
+        public new string shortname { get => base.shortname; set => base.shortname = value; }
 
         /// <summary>
         /// Дата торгов
         /// </summary>
-        public DateTime tradedate { get; set; }
+        public new DateTime tradedate { get => base.tradedate.GetValueOrDefault(); set => base.tradedate = value; }
 
         [Number( 16, 8 )]
         public decimal? trendwap { get; set; }

@@ -22,8 +22,8 @@ namespace Elrolor.DataHub.Models.Models.Dfa
 
         public string Note { get; set; }
 
-        public int? counter { get; set; }
+        public new int? counter { get => base.counter; set => base.counter = value ?? 0; }
 
-        public int rn { get; set; }
+        public new int rn { get => base.rn; set => base.rn = value; }
     }
 }

@@ -8,7 +8,7 @@ namespace Elrolor.DataHub.Models.Models.Dfa
 
         public string Caption { get; set; }
 
-        public int? counter { get; set; }
+        public new int? counter { get => base.counter; set => base.counter = value; }
 
         public int rn { get; set; }
     }
