@@ -1,5 +1,7 @@
+using Elrolor.DataHub.Models.Requests.V2.Affiliates;
 using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
 using Elrolor.DataHub.Models.Requests.V2.Emitent;
+using Elrolor.DataHub.Models.Requests.V2.Marking;
 using Elrolor.DataHub.Models.Requests.V2.Report;
 using Elrolor.DataHub.Models.Requests.V2.Scoring;
 using Newtonsoft.Json;
@@ -45,6 +47,14 @@ namespace Elrolor.DataHub.Models.Tests
             var request = JsonConvert.DeserializeObject<CustomReportUploadRequest>("{\"XmlContent\":\"<a/>\"}");
 
             Assert.Equal(ReportSource.Doc, request.Source);
+        }
+
+        [Fact]
+        public void OmittedFlagsAndPageSize_TakeTheirDocumentedDefaults()
+        {
+            Assert.True(JsonConvert.DeserializeObject<CompanyGroupChainsRequest>("{\"MemberInns\":[\"7700000000\"]}").UseManagementRelations);
+            Assert.False(JsonConvert.DeserializeObject<CompanyGroupChainsRequest>("{\"UseManagementRelations\":false}").UseManagementRelations);
+            Assert.Equal(100, JsonConvert.DeserializeObject<ValuesRequest>("{\"FintoolIds\":[1]}").pageSize);
         }
     }
 }

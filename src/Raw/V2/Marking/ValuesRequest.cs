@@ -29,6 +29,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Marking
         /// </summary>
         [Range(1, 1000)]
         [DefaultValue(100)]
-        public int? pageSize { get; set; } = 1000;
+        public int? pageSize { get; set; } = 100;
     }
 }

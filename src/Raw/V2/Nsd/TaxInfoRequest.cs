@@ -19,7 +19,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Nsd
         /// </summary>
         [DefaultValue(100)]
         [Range(1, 1000)]
-        public int? pageSize { get; set; } = 1000;
+        public int? pageSize { get; set; } = 100;
 
         /// <summary>
         /// Фильтр

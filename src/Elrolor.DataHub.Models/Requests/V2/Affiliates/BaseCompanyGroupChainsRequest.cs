@@ -35,6 +35,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Affiliates
         /// Если false, не строится цепочка связей по управлению компанией
         /// </summary>
         [DefaultValue(true)]
-        public bool UseManagementRelations { get; set; }
+        public bool UseManagementRelations { get; set; } = true;
     }
 }

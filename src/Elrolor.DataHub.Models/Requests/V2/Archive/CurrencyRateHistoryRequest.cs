@@ -57,5 +57,5 @@ public class CurrencyRateHistoryRequest : Request, IPagedRequest
     /// <example>100</example>
     [Range(1, 1000)]
     [DefaultValue(100)]
-    public int? pageSize { get; set; } = 1_000;
+    public int? pageSize { get; set; } = 100;
 }

@@ -21,6 +21,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Indicator
 
         [DefaultValue(100)]
         [Range(1, 1000, ErrorMessage = "Max pageSize = 1000")]
-        public int? pageSize { get; set; } = 1000;
+        public int? pageSize { get; set; } = 100;
     }
 }
