@@ -59,6 +59,9 @@ namespace Elrolor.DataHub.Models.Tests
             AssertFails(Validate<CounterpartyClassificationRequest>("{}"), "DateFrom");
             AssertFails(Validate<CounterpartyClassificationRequest>("{\"DateFrom\":\"0001-01-01T00:00:00\"}"), "DateFrom");
             Assert.Empty(Validate<CounterpartyClassificationRequest>("{\"DateFrom\":\"2024-03-01\"}"));
+
+            AssertFails(Validate<FintoolClassificationRequest>("{\"filter\":\"x\"}"), "dateFrom");
+            Assert.Empty(Validate<FintoolClassificationRequest>("{\"dateFrom\":\"2024-03-01\"}"));
         }
 
         [Fact]

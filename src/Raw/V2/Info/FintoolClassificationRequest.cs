@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -8,7 +9,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Info
         /// <summary>
         /// Начало периода, за который требуется получить информацию
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime dateFrom { get; set; }
 
         /// <summary>
