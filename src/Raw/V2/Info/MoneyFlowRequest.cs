@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -8,10 +9,10 @@ namespace Elrolor.DataHub.Models.Requests.V2.Info
         [Required]
         public string id { get; set; }
 
-        [Required]
+        [RequiredDate]
         public DateTime date1 { get; set; }
 
-        [Required]
+        [RequiredDate]
         public DateTime date2 { get; set; }
         public bool useOffer { get; set; }
         public bool? useForecast { get; set; }
@@ -30,10 +31,10 @@ namespace Elrolor.DataHub.Models.Requests.V2.Info
         [Required]
         public string id { get; set; }
 
-        [Required]
+        [RequiredDate]
         public DateTime date1 { get; set; }
 
-        [Required]
+        [RequiredDate]
         public DateTime date2 { get; set; }
         public bool useOffer { get; set; }
         public bool? useForecast { get; set; }

@@ -22,7 +22,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Mifid
         /// <summary>
         /// Дата начала для периода торгового дня
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime TradeDateStart { get; set; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -8,7 +9,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Nsd
         /// <summary>
         /// Дата торговой сессии
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
     }
 }

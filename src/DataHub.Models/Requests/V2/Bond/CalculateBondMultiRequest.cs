@@ -7,7 +7,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {
     public class CalculateBondMultiRequest : Request
     {
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
 
         [Required]

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -18,7 +19,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         /// <summary>
         /// Дата расчета
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
 
         /// <summary>

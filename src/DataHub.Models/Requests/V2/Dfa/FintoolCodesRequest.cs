@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -6,7 +7,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Dfa
 {
     public class FintoolCodesRequest : Request, IPagedRequest
     {
-        [Required]
+        [RequiredDate]
         public DateTime DateFrom { get; set; }
 
         public DateTime? DateTo { get; set; }

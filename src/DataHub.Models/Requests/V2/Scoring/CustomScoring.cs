@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using Elrolor.DataHub.Models.Models.Emitent;
 using System;
 using System.Collections.Generic;
@@ -42,13 +43,13 @@ namespace Elrolor.DataHub.Models.Requests.V2.Scoring {
         /// <summary>
         /// Дата с которой актуальны финансовые данные
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime DateFrom { get; set; }
 
         /// <summary>
         /// Дата по которую актуальны финансовые данные
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime DateTo { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -13,7 +14,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// Дата
         /// </summary>
         /// <example>2018-06-15</example>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
 
         public int mode { get; set; }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -23,7 +24,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// <summary>
         /// Дата конца выбора из истории
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime dateTo { get; set; }
 
 

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -23,7 +24,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// <summary>
         /// Дата
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
     }
 }

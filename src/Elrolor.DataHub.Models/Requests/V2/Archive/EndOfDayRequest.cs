@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -26,7 +27,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// Дата
         /// </summary>
         /// <example>2019-12-24</example>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
 
 

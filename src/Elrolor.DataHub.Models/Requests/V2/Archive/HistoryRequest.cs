@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -23,7 +24,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// Дата начала периода
         /// </summary>
         /// <example>2019-05-21</example>
-        [Required]
+        [RequiredDate]
         public DateTime dateFrom { get; set; }
 
 
@@ -31,7 +32,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// Дата окончания периода
         /// </summary>
         /// <example>2019-05-25</example>
-        [Required]
+        [RequiredDate]
         public DateTime dateTo { get; set; }
 
 

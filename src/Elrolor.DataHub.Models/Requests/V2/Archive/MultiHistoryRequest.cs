@@ -52,7 +52,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// <summary>
         /// Дата конечная
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime dateTo { get; set; }
         
         //доступны все процедуры истории времяпотоковых таблиц. Если нет нужной процедуры в истории, будет выведена ошибка "Указанная процедура не работает с указанной таблицей"

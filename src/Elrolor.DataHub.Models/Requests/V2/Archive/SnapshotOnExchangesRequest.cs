@@ -44,13 +44,13 @@ namespace Elrolor.DataHub.Models.Requests.V2.Archive
         /// <summary>
         /// Дата начальная
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime DateFrom { get; set; }
         
         /// <summary>
         /// Дата конечная
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime DateTo { get; set; }
 
         //дополнительные поля:

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -25,7 +26,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BankRegulations
         /// <summary>
         /// Дата
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BankRegulations
         /// <summary>
         /// Дата
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         /// <summary>

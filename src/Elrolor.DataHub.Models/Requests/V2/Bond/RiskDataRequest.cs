@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -12,7 +13,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         /// Дата
         /// </summary>
         /// <example>2020-12-17</example>
-        [Required]
+        [RequiredDate]
         public DateTime calcDate { get; set; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -5,7 +6,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 {
 	public class GCurveOFZRequest : Request
 	{
-		[Required]
+		[RequiredDate]
 		public DateTime Date { get; set; }
 	}
 }

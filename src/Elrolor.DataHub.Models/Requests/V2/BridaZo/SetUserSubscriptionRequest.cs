@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -29,12 +30,12 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 		/// <summary>
 		/// Начало подписки
 		/// </summary>
-		[Required]
+		[RequiredDate]
 		public DateTime DateFrom { get; set; }
 		/// <summary>
 		/// Окончание подписки
 		/// </summary>
-		[Required]
+		[RequiredDate]
 		public DateTime DateTo { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using Elrolor.DataHub.Models.Models.BridaZo;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -14,7 +15,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// <summary>
         /// дата события; обязательное поле
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         /// <summary>

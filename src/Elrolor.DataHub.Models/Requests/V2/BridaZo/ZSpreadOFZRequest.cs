@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -6,7 +7,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 {
 	public class ZSpreadOFZRequest : Request
 	{
-		[Required]
+		[RequiredDate]
 		public DateTime Date { get; set; }
 		[Required]
 		public IEnumerable<InstrumentId> Ids { get; set; }

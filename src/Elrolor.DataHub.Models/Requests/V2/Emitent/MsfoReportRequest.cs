@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -12,7 +13,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Emitent
         /// <summary>
         /// Дата отчета
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime BalanceDate { get; set; }
 
         [DefaultValue("RUB")]

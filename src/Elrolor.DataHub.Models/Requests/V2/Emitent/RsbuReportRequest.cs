@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -11,7 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Emitent
         /// <summary>
         /// Выбранная агентом дата отчета
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime BalanceDate { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -14,7 +15,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Indicator
         [MaxLength(length: 100, ErrorMessage = "Превышено допустимое количество в terms. Максимум - 100.")]
         public double[] Terms { get; set; }
 
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; } = DateTime.Today;
         
         [DefaultValue(4)]

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -6,7 +7,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Indicator
 {
     public class RiskFreeRequest : Request
     {
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         [Required]

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -7,7 +8,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
     {
         [Required]
         public string id { get; set; } //  идентификатор идентификатор инструмента
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         public string edition { get; set; } // Edition
     }

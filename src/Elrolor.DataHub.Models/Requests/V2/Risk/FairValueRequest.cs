@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -14,7 +15,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
 		/// <summary>
 		/// Необходимо указать дату, на которую выполняется оценка
 		/// </summary>
-		[Required]
+		[RequiredDate]
 		public DateTime date { get; set; }
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -7,7 +8,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
     {
         [Required]
         public string isin { get; set; } // идентификатор идентификатор инструмента
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         [Required]
         public string riskType { get; set; }

@@ -11,7 +11,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         [Required]
         [LogMaxItems(100)]
         public string[] ids { get; set; } // - массив идентификаторов инструментов
-        [Required]
+        [RequiredDate]
         public DateTime calcDate { get; set; } // - дата обратного вызова (для статики даты набора равны)
         [DefaultValue(false)]
         public bool? offerEnable { get; set; } // - учитывать офертные даты по всем бумагам

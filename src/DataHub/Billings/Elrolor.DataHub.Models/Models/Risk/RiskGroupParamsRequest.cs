@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -9,7 +10,7 @@ namespace Elrolor.DataHub.Models.Models.Risk
     {
         [Required]
         public string isin { get; set; }
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         public string[] @params { get; set; }
         [DefaultValue(false)]

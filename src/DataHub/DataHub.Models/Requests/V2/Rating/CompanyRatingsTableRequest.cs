@@ -11,7 +11,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Rating
 		[LogMaxItems(100)]
 		public IEnumerable<CompanyId> ids { get; set; }
 
-		[Required]
+		[RequiredDate]
 		public DateTime date { get; set; }
 		public string companyName { get; set; }
 		public string filter { get; set; }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -5,7 +6,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Rating
 {
 	public class SecurityRatingsByFintoolIdRequest : Request
 	{
-		[Required]
+		[RequiredDate]
 		public DateTime date { get; set; }
 		public string filter { get; set; }
 		public int? count { get; set; }

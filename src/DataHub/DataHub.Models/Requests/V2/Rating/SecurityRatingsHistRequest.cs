@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -7,10 +8,10 @@ namespace Elrolor.DataHub.Models.Requests.V2.Rating
 	{
 		public string isin { get; set; }
 
-		[Required]
+		[RequiredDate]
 		public DateTime dateFrom { get; set; }
 
-		[Required]
+		[RequiredDate]
 		public DateTime dateTo { get; set; }
 
 		public int sort { get; set; }

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using Elrolor.DataHub.Models.Models;
 using System;
 using System.Collections.Generic;
@@ -10,7 +11,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
     {
         [Required] public string isin { get; set; }
 
-        [Required] public DateTime date { get; set; }
+        [RequiredDate] public DateTime date { get; set; }
 
         public int funding { get; set; } = 0;
 

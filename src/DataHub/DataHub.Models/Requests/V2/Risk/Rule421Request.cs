@@ -10,7 +10,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
 	{
 		[Required] public string isin { get; set; }
 
-		[Required] public DateTime date { get; set; }
+		[RequiredDate] public DateTime date { get; set; }
 
 		public bool? useFrozenDates { get; set; }
 

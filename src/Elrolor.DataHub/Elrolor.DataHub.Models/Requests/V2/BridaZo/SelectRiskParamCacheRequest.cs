@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
 
@@ -16,7 +17,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// <summary>
         /// Дата актуальности данных
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
         /// <summary>
         /// Список параметров. Для получения группы требуется указать "riskGroup"

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -14,7 +15,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         /// <summary>
         /// датнный, на которую выполняется проверка данных
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -8,7 +9,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
     {
         [Required]
         public string id { get; set; }
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         public bool? useFrozenDates { get; set; } // false false если true, то недавно рассчитанные даты не могут быть перерассчитаны
         public IEnumerable<NameValuePair> cbrInstructions { get; set; }

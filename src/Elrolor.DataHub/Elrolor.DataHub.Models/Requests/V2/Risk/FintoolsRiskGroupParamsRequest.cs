@@ -18,7 +18,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         /// <summary>
         /// <b>Обязательный параметр</b>. Дата актуальности данных
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime Date { get; set; }
 
         /// <summary>

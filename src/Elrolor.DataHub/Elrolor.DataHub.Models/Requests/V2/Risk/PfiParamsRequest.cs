@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -16,7 +17,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         /// Необходимо указать дату, на которую выполняется оценка
         /// </summary>
         /// <example>2020-10-02</example>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
 
         /// <summary>

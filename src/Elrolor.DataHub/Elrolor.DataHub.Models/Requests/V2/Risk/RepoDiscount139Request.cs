@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -15,7 +16,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         /// Необходимо указать дату, на которую выполняется оценка
         /// </summary>
         /// <example>2020-10-02</example>
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         public bool? useFrozenDates { get; set; } // false false если true, то недавно рассчитанные даты не могут быть перерассчитаны
     }

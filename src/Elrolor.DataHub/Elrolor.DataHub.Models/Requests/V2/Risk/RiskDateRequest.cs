@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -11,7 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         /// </summary>
         [Required]
         public string isin { get; set; }
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         [DefaultValue(false)]
         public bool? offerEnable { get; set; } // учитывать офертные даты по всем бумагам

@@ -1,3 +1,4 @@
+using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -8,7 +9,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
     {
         [Required]
         public string isin { get; set; }
-        [Required]
+        [RequiredDate]
         public DateTime date { get; set; }
         [Required]
         public string paramName { get; set; } // название параметра

@@ -1,5 +1,6 @@
 namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {
+    using Elrolor.DataHub.Models.Attributes;
     using System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel.DataAnnotations;
@@ -27,7 +28,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         /// <summary>
         /// Дата прохождения сделки, дата старта - deal_date
         /// </summary>
-        [Required]
+        [RequiredDate]
         public DateTime TradeDateStart { get; set; }
 
         /// <summary>
