@@ -1,7 +1,6 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Mifid
 {

@@ -1,7 +1,6 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Emitent
 {

@@ -1,6 +1,5 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
-using System.ComponentModel.DataAnnotations;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Emitent
 {

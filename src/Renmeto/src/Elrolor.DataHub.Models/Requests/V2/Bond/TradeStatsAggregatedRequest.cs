@@ -3,7 +3,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
     using Elrolor.DataHub.Models.Attributes;
     using System;
     using global::System.Collections.Generic;
-    using global::System.ComponentModel.DataAnnotations;
 
     /// <summary>
     /// Запрос для получения агрегированной информации по сделкам.
