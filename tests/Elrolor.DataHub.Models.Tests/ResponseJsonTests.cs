@@ -49,8 +49,9 @@ namespace Elrolor.DataHub.Models.Tests
             var timetable = new TimeTableV2Fields { status = "Исполнение" };
             var timetableJson = JsonConvert.SerializeObject(timetable);
             Assert.Equal("Исполнение", (string)JObject.Parse(timetableJson)["status"]);
-            Assert.Equal("Исполнение", JsonConvert.DeserializeObject<TimeTableV2Fields>(timetableJson).status);
-            Assert.Equal("Исполнение", ((TimeTableFields)JsonConvert.DeserializeObject<TimeTableV2Fields>(timetableJson)).status);
+            var timetableRead = JsonConvert.DeserializeObject<TimeTableV2Fields>(timetableJson);
+            Assert.Equal("Исполнение", timetableRead.status);
+            Assert.Equal("Исполнение", ((TimeTableFields)timetableRead).status);
 
             HistoryBaseFields futures = JsonConvert.DeserializeObject<HistoryCurrencyFuturesFields>("{\"tradedate\":\"2020-01-13\",\"close\":61.5}");
             Assert.Equal(new DateTime(2020, 1, 13), futures.tradedate);
