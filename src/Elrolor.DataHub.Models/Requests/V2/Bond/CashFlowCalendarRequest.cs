@@ -37,6 +37,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
 
         /// <inheritdoc />
         [Range(1, 300)]
-        public int? pageSize { get; set; } = 300;
+        public int? pageSize { get; set; } = Constants.DefaultPageSize;
     }
 }

@@ -42,7 +42,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.CorporateAction
         [JsonIgnore]
         public int? PageSize
         {
-            get => pageSize ?? 300;
+            get => pageSize ?? Constants.DefaultPageSize;
             set => pageSize = value;
         }
     }

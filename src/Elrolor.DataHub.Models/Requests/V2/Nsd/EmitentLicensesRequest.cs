@@ -19,7 +19,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Nsd
 		public int? pageNum { get; set; }
 
 		[Range(1, 100)]
-		[DefaultValue(300)]
+		[DefaultValue(Constants.DefaultPageSize)]
 		public int? pageSize { get; set; }
 	}
 }

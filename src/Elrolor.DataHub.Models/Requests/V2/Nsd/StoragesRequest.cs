@@ -16,7 +16,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Nsd
         /// <summary>
         /// Размер страницы
         /// </summary>
-        [DefaultValue(300)]
+        [DefaultValue(Constants.DefaultPageSize)]
         [Range(1, 300)]
         public int? pageSize { get; set; }
     }

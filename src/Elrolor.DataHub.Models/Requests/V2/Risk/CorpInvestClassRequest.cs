@@ -59,7 +59,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
 		[Obsolete("Use 'PagedRequest.pageSize'"), JsonIgnore]
 		public int PageSize
 		{
-			get => pageSize ?? 300;
+			get => pageSize ?? Constants.DefaultPageSize;
 			set => pageSize = value;
 		}
 	}

@@ -30,6 +30,6 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
 		public int? pageNum { get; set; } = 1;
 
 		[Range(1, 300)]
-		public int? pageSize { get; set; } = 300;
+		public int? pageSize { get; set; } = Constants.DefaultPageSize;
 	}
 }

@@ -13,7 +13,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         public int? pageNum { get; set; }
 
         [Range(1, 300)]
-        [DefaultValue(300)]
+        [DefaultValue(Constants.DefaultPageSize)]
         public int? pageSize { get; set; }
     }
 }

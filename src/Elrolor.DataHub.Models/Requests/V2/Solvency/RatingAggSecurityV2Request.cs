@@ -23,7 +23,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
         /// <summary>
         /// Вид списка рейтингов ["NowCast" | "Solvency"], по умолчанию список "Solvency"
         /// </summary>
-        public string RatingListName { get; set; } = "Solvency";
+        public string RatingListName { get; set; } = Constants.Solvency;
 
         /// <summary>
         /// false -> рейтинги только перестраховщиков - устанавливается в false (можно не указывать);

@@ -41,7 +41,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
         /// <summary>
         /// Вид списка рейтингов ["NowCast" | "Solvency"], список "Solvency" выдается по умолчанию
         /// </summary>
-        public string RatingListName { get; set; } = "Solvency";
+        public string RatingListName { get; set; } = Constants.Solvency;
 
         /// <summary>
         /// false (default) - считать список кредитных рейтингов по дефолтному методу
