@@ -295,7 +295,7 @@ namespace Elrolor.DataHub.Models.Models.Archive
 
         public DateTime? time_dt
         {
-            get { return Helper.TryParseDateTime(time, null); }
+            get { return time.TryParseDateTime(); }
         }
 
         public decimal? tp_chng { get; set; }

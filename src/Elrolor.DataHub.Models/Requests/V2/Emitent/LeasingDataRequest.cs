@@ -19,10 +19,10 @@ namespace Elrolor.DataHub.Models.Requests.V2.Emitent
 
         public static bool ValidateId(LeasingDataId id)
         {
-            if (id is null || Helper.Empty(id.Value))
+            if (id is null || id.Value.Empty())
                 throw new ArgumentException("Empty 'Ids.Value' not allowed");
 
-            if (!validIdsTypes.Contains(value: id.Type?.ToUpper()))
+            if (!validIdsTypes.Contains(id.Type?.ToUpper()))
                 throw new ArgumentException("Bad 'Ids.Type' : '" + id?.Type + "'");
 
             return true;
