@@ -19,7 +19,17 @@ if (type == null)
     return 2;
 }
 
-var request = JsonConvert.DeserializeObject(File.ReadAllText(args[1]), type);
+object request;
+try
+{
+    request = JsonConvert.DeserializeObject(File.ReadAllText(args[1]), type);
+}
+catch (JsonSerializationException e)
+{
+    // a property marked Required.Always is missing: the request is refused before its checks
+    Console.WriteLine(e.Message);
+    return 1;
+}
 
 var failures = new List<ValidationResult>();
 Validator.TryValidateObject(request, new ValidationContext(request), failures, validateAllProperties: true);

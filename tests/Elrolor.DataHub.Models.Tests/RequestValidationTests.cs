@@ -1,7 +1,9 @@
 using System.ComponentModel.DataAnnotations;
 using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
 using Elrolor.DataHub.Models.Requests.V2.Emitent;
+using Elrolor.DataHub.Models.Requests.V2.Fennelor;
 using Elrolor.DataHub.Models.Requests.V2.Info;
+using Elrolor.DataHub.Models.Requests.V2.Scoring;
 using Elrolor.DataHub.Models.Requests.V2.Solvency;
 using Newtonsoft.Json;
 using Xunit;
@@ -62,6 +64,14 @@ namespace Elrolor.DataHub.Models.Tests
 
             AssertFails(Validate<FintoolClassificationRequest>("{\"filter\":\"x\"}"), "dateFrom");
             Assert.Empty(Validate<FintoolClassificationRequest>("{\"dateFrom\":\"2024-03-01\"}"));
+        }
+
+        [Fact]
+        public void RequiredNumber_IsRefusedWhenOmitted()
+        {
+            Assert.Throws<JsonSerializationException>(() => Validate<SetEmitentProfileRequest>("{\"FieldName\":\"IS_GOVERNMENT\",\"FieldValue\":\"Y\"}"));
+            Assert.Empty(Validate<SetEmitentProfileRequest>("{\"FininstId\":12345,\"FieldName\":\"IS_GOVERNMENT\",\"FieldValue\":\"Y\"}"));
+            Assert.Throws<JsonSerializationException>(() => Validate<CustomScoringMsfoRequest>("{\"Id\":\"1\",\"IdType\":\"inn\",\"Reports\":[{}],\"DateFrom\":\"2024-01-01\",\"DateTo\":\"2024-12-31\"}"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V1.Bond
 {
@@ -11,6 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V1.Bond
         public string date { get; set; }
 
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public decimal value { get; set; }
 
         public int? valueType { get; set; }

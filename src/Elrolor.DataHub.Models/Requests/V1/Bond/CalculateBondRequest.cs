@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V1.Bond
 {
@@ -15,6 +16,7 @@ namespace Elrolor.DataHub.Models.Requests.V1.Bond
 
         [DataMember(Order = 3)]
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public decimal value { get; set; }
 
         [DataMember(Order = 4)]

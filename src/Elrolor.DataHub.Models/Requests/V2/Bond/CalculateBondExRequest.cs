@@ -1,6 +1,7 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Bond
 {
@@ -13,6 +14,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         public DateTime date { get; set; }
 
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public decimal value { get; set; }
 
         public CalculateBondValueType? valueType { get; set; }

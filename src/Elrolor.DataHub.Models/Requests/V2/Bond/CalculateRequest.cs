@@ -15,6 +15,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         /// Id финансового инструмента
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public long id { get; set; }
         /// <summary>
         /// Дата расчета
@@ -26,6 +27,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Bond
         /// Значение (цена или доходность в зависимости от valueType)
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public decimal value { get; set; }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 {
@@ -11,6 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 		/// Идентификатор пользователя. Параметр обязателен.
 		/// </summary>
 		[Required]
+		[JsonProperty(Required = Required.Always)]
 		public int UserId { get; set; }
 
 		/// <summary>

@@ -1,5 +1,6 @@
 using Elrolor.DataHub.Models.Models.Info;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 {
@@ -12,16 +13,19 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// Идентификатор финансового инструмента
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public long FintoolId { get; set; }
         /// <summary>
         /// Тип объекта, к которому привязан документ
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public DocLinkType LinkTypeId { get; set; }
         /// <summary>
         /// Значение идентификатора объекта, к которому привязан документ
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public int LinkNum { get; set; }
         /// <summary>
         /// Признак видимости документа. Может принимать следующие значения:
@@ -31,6 +35,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         /// 4. (text) Скрытым
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public DocVisibilityState State { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 {
@@ -10,6 +11,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
 		/// Идентификатор пользователя
 		/// </summary>
 		[Required]
+		[JsonProperty(Required = Required.Always)]
 		public int UserId { get; set; }
 		/// <summary>
 		/// Идентификатор объекта, активировавшего подписку. По умолчанию равен UserId

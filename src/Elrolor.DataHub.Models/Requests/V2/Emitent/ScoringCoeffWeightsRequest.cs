@@ -1,5 +1,6 @@
 using Elrolor.DataHub.Models.Models.Emitent;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Emitent
 {
@@ -12,12 +13,14 @@ namespace Elrolor.DataHub.Models.Requests.V2.Emitent
         /// Идентефикатор модели
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public ScoringModel Model { get; set; }
 
         /// <summary>
         /// Источник скоринга
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public ScoringSource Source { get; set; }
     }
 }

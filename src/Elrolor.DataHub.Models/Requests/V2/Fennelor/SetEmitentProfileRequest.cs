@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Fennelor
 {
@@ -8,6 +9,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Fennelor
         /// Внутренний идентификатор организации, эмитента данных
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public long FininstId { get; set; }
         /// <summary>
         /// Имя редактируемого поля:

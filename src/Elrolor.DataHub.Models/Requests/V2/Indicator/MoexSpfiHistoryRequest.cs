@@ -1,12 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Indicator
 {
     public class MoexSpfiHistoryRequest : Request, IPagedRequest
     {
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public long FintoolId { get; set; }
 
         public DateTime? DateFrom { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Rating
 {
@@ -12,6 +13,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Rating
 		/// ID рейтингуемого объекта.
 		/// </summary>
 		[Required]
+		[JsonProperty(Required = Required.Always)]
 		public long Id { get; set; }
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Review
 {
@@ -11,6 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Review
         /// Id Автора.
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
 		public int AuthorId { get; set; }
 
 
@@ -18,18 +20,21 @@ namespace Elrolor.DataHub.Models.Requests.V2.Review
         /// Id User из DataHub
         /// </summary>
 		[Required]
+		[JsonProperty(Required = Required.Always)]
 		public int UserId { get; set; }
 
         /// <summary>
         /// Тип подписки.
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
 		public SubscribeType SubscribeType { get; set; }
 
         /// <summary>
         /// Событие (создать/удалить подписку).
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
 		public SubscribeAction State { get; set; }
 	}
 }

@@ -1,12 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Risk
 {
     public class AmortisationsRequestById : Request
     {
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public long fintoolId { get; set; } // идентификатор идентификатор инструмента
 
         public bool PartsAsPct { get; set; } = true; // доля в % от номинальной стоимости

@@ -1,6 +1,7 @@
 using Elrolor.DataHub.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Risk
 {
@@ -11,6 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
         [RequiredDate]
         public DateTime date { get; set; }
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public int operation { get; set; } // - код операции
     }
 }

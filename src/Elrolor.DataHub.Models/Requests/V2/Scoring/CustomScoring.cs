@@ -3,6 +3,7 @@ using Elrolor.DataHub.Models.Models.Emitent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Scoring {
     /// <summary>
@@ -38,6 +39,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Scoring {
         /// Категория рейтинга компании
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public int Sector { get; set; }
 
         /// <summary>

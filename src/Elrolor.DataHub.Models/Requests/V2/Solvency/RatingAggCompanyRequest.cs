@@ -1,5 +1,6 @@
 using Elrolor.DataHub.Models.Attributes;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
     /// <summary>
@@ -10,6 +11,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
         /// Использовать рейтинги перестраховщиков
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public bool UseReinsurerRatings { get; set; }
     }
 }

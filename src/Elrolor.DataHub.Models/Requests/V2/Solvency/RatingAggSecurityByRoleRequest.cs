@@ -1,6 +1,7 @@
 using Elrolor.DataHub.Models.Attributes;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
     /// <summary>
@@ -11,6 +12,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Solvency {
         /// Использовать рейтинги перестраховщиков
         /// </summary>
         [Required]
+        [JsonProperty(Required = Required.Always)]
         public bool UseReinsurerRatings { get; set; }
 
         /// <summary>
