@@ -78,6 +78,7 @@ namespace Elrolor.DataHub.Models.Tests
 
             Assert.Equal(new ArgumentException("Bad 'Ids.Type' : 'X'").ToString(), response.ToString());
             Assert.Equal("{\"Error\":\"Not found\"}", JsonConvert.SerializeObject(new ErrorResponse("Not found")));
+            Assert.Equal("", new ErrorResponse().ToString());
         }
     }
 }

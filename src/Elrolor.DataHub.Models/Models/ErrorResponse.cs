@@ -15,7 +15,7 @@ namespace Elrolor.DataHub.Models.Models
 
         public override string ToString()
         {
-            return Error.ToString();
+            return Error?.ToString() ?? string.Empty;
         }
     }
 }
