@@ -1,11 +1,13 @@
 using Elrolor.DataHub.Models.Requests.V2.Affiliates;
 using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
+using Elrolor.DataHub.Models.Requests.V2.CorporateAction;
 using Elrolor.DataHub.Models.Requests.V2.Emitent;
 using Elrolor.DataHub.Models.Requests.V2.Marking;
 using Elrolor.DataHub.Models.Requests.V2.Report;
 using Elrolor.DataHub.Models.Requests.V2.Scoring;
 using Newtonsoft.Json;
 using Xunit;
+using CalendarRequest = Elrolor.DataHub.Models.Requests.V2.BridaZo.CalendarRequest;
 
 namespace Elrolor.DataHub.Models.Tests
 {
@@ -55,6 +57,10 @@ namespace Elrolor.DataHub.Models.Tests
             Assert.True(JsonConvert.DeserializeObject<CompanyGroupChainsRequest>("{\"MemberInns\":[\"7700000000\"]}").UseManagementRelations);
             Assert.False(JsonConvert.DeserializeObject<CompanyGroupChainsRequest>("{\"UseManagementRelations\":false}").UseManagementRelations);
             Assert.Equal(100, JsonConvert.DeserializeObject<ValuesRequest>("{\"FintoolIds\":[1]}").pageSize);
+#pragma warning disable CS0618 // the back end still reads the obsolete PageSize
+            Assert.Equal(100, JsonConvert.DeserializeObject<CalendarRequest>("{}").PageSize);
+            Assert.Equal(100, JsonConvert.DeserializeObject<ActionsRequest>("{}").PageSize);
+#pragma warning restore CS0618
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.BridaZo
         [Obsolete("Use 'PagedRequest.pageSize'"), Newtonsoft.Json.JsonIgnore]
         public int PageSize
         {
-            get => pageSize ?? 1000;
+            get => pageSize ?? 100;
             set => pageSize = value;
         }
         public bool SortDesc { get; set; }

@@ -42,7 +42,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.CorporateAction
         [JsonIgnore]
         public int? PageSize
         {
-            get => pageSize ?? Constants.DefaultPageSize;
+            get => pageSize ?? 100;
             set => pageSize = value;
         }
     }
