@@ -1,8 +1,12 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using System.Reflection;
 using Elrolor.DataHub.Models.Requests.V2.BankRegulations;
 using Elrolor.DataHub.Models.Requests.V2.Emitent;
 using Elrolor.DataHub.Models.Requests.V2.Fennelor;
 using Elrolor.DataHub.Models.Requests.V2.Info;
+using Elrolor.DataHub.Models.Requests.V2.Nsd;
+using Elrolor.DataHub.Models.Requests.V2.Risk;
 using Elrolor.DataHub.Models.Requests.V2.Scoring;
 using Elrolor.DataHub.Models.Requests.V2.Solvency;
 using Newtonsoft.Json;
@@ -35,6 +39,9 @@ namespace Elrolor.DataHub.Models.Tests
         {
             AssertFails(Validate<CompaniesRequest>("{\"pageSize\":301}"), "pageSize");
             Assert.Empty(Validate<CompaniesRequest>("{\"pageSize\":300}"));
+
+            var documented = typeof(EmitentLicensesRequest).GetProperty("pageSize").GetCustomAttribute<DefaultValueAttribute>().Value;
+            Assert.Empty(Validate<EmitentLicensesRequest>($"{{\"pageSize\":{documented}}}"));
         }
 
         [Fact]
@@ -72,6 +79,12 @@ namespace Elrolor.DataHub.Models.Tests
             Assert.Throws<JsonSerializationException>(() => Validate<SetEmitentProfileRequest>("{\"FieldName\":\"IS_GOVERNMENT\",\"FieldValue\":\"Y\"}"));
             Assert.Empty(Validate<SetEmitentProfileRequest>("{\"FininstId\":12345,\"FieldName\":\"IS_GOVERNMENT\",\"FieldValue\":\"Y\"}"));
             Assert.Throws<JsonSerializationException>(() => Validate<CustomScoringMsfoRequest>("{\"Id\":\"1\",\"IdType\":\"inn\",\"Reports\":[{}],\"DateFrom\":\"2024-01-01\",\"DateTo\":\"2024-12-31\"}"));
+        }
+
+        [Fact]
+        public void BankBaselClassRequest_TakesActualDateInPlaceOfARange()
+        {
+            Assert.Empty(Validate<BankBaselClassRequest>("{\"ActualDate\":\"2024-03-01\"}"));
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Nsd
 		public int? pageNum { get; set; }
 
 		[Range(1, 100)]
-		[DefaultValue(Constants.DefaultPageSize)]
+		[DefaultValue(100)]
 		public int? pageSize { get; set; }
 	}
 }

@@ -2,7 +2,6 @@ using Elrolor.DataHub.Models.Attributes;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 
 namespace Elrolor.DataHub.Models.Requests.V2.Risk
 {
@@ -23,9 +22,7 @@ namespace Elrolor.DataHub.Models.Requests.V2.Risk
 		/// <summary>
 		/// Реализация поиска записей с датой актуальности derivativeScore в диапазоне [dateFrom, dateTo] либо на актуальную дату actualDate. Т.е. "или-или". Ограничение больше не вводится.
 		/// </summary>
-		[Required]
 		public DateTime? DateFrom { get; set; }
-		[Required]
 		public DateTime? DateTo { get; set; }
 
 		public DateTime? ActualDate { get; set; }
